@@ -1,0 +1,4 @@
+internal static class Program
+{
+    private static void Main() => _SmallBasicProgram._Main();
+}
