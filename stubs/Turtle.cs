@@ -48,9 +48,9 @@ namespace Microsoft.SmallBasic.Library
 
         public static void Move(Primitive distance)
         {
-            double radians = _angle * Math.PI / 180, fromX = _x, fromY = _y;
-            double toX = fromX + distance.Number * Math.Sin(radians), toY = fromY - distance.Number * Math.Cos(radians);
-            int steps = _speed >= 10 ? 1 : (int)Math.Ceiling(Math.Abs(distance.Number) / StepLength);
+            double length = distance.Number, radians = _angle * Math.PI / 180, fromX = _x, fromY = _y;
+            double toX = fromX + length * Math.Sin(radians), toY = fromY - length * Math.Cos(radians);
+            int steps = _speed >= 10 ? 1 : (int)Math.Ceiling(Math.Abs(length) / StepLength);
             for (int step = 1; step <= steps; step++)
             {
                 double x = fromX + (toX - fromX) * step / steps, y = fromY + (toY - fromY) * step / steps;
