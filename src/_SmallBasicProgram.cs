@@ -63,9 +63,9 @@ internal sealed class _SmallBasicProgram
         Microsoft.SmallBasic.Library.Turtle.Move((Microsoft.SmallBasic.Library.Primitive)5d);
         Microsoft.SmallBasic.Library.GraphicsWindow.PenWidth = (Microsoft.SmallBasic.Library.Primitive)20d;
         m200();
-        Microsoft.SmallBasic.Library.GraphicsWindow.PenWidth = (Microsoft.SmallBasic.Library.Primitive)0d;
         l();
         m50();
+        Microsoft.SmallBasic.Library.GraphicsWindow.PenWidth = (Microsoft.SmallBasic.Library.Primitive)0d;
         l();
         // Here the 5-unit step goes from (370,225) to (370,220). The second L is then drawn upward
         // from there to (370,20).

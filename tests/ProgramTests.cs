@@ -31,7 +31,7 @@ public class ProgramTests
         Assert.Equal(new Size(1000, 500), size);
         int pen = picture.GetPixel(70, 120).ToArgb();
         Assert.NotEqual(Color.Red.ToArgb(), pen);
-        Assert.All(new[] { new Point(320, 120), new Point(470, 20), new Point(40, 350) },
+        Assert.All(new[] { new Point(320, 120), new Point(345, 225), new Point(470, 20), new Point(40, 350) },
             stroke => Assert.Equal(pen, picture.GetPixel(stroke.X, stroke.Y).ToArgb()));
         Assert.All(new[] { new Point(145, 220), new Point(220, 135) },
             travel => Assert.Equal(Color.Red.ToArgb(), picture.GetPixel(travel.X, travel.Y).ToArgb()));
